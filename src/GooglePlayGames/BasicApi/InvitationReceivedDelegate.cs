@@ -1,0 +1,9 @@
+using GooglePlayGames.BasicApi.Multiplayer;
+
+namespace GooglePlayGames.BasicApi
+{
+    /// <summary>
+    /// Invitation Received delegate.
+    /// </summary>
+    public delegate void InvitationReceivedDelegate(Invitation invitation, bool shouldAutoAccept);
+}

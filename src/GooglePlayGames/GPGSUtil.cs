@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace GooglePlayGames
+{
+    delegate void ReportProgress(string id, double progress, System.Action<bool> callback);
+}
