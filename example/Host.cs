@@ -26,11 +26,11 @@ public class Host
 	}
 
 	// A new run from level 0, as a fresh install.
-	public Host(Action<string> print, string gameId = null)
+	public Host(Action<string> print, string gameId = "1485472")
 	{
 		this.print = print;
 		current = this;
-		Levels.GameId = gameId ?? "1485472";
+		Levels.GameId = gameId;
 		Engine.Reset();
 		Screen.SetResolution(1920, 1080, true);
 		Engine.Load(0);

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 public static class Levels
 {
 	// The inspector value on InitializeAds.
-	public static string GameId = "1485472";
+	public static string GameId;
 
 	// The name-to-level table of casetouched.checkTouch.
 	public static readonly (string name, int level)[] Menu = {

@@ -28,7 +28,7 @@ namespace UnityEngine
 		// A copy of the GameObject and its components at the position given; the copy is active.
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			var source = original as GameObject ?? ((Component)original).gameObject;
+			var source = (GameObject)original;
 			var copy = new GameObject(source.name + "(Clone)") { tag = source.tag, layer = source.layer };
 			copy.transform.position = position;
 			copy.transform.localScale = source.transform.localScale;
@@ -126,7 +126,6 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; internal set; }
 		public Transform transform => gameObject.transform;
-		public string tag => gameObject.tag;
 		internal override bool alive => !destroyed && gameObject.alive;
 
 		public override string name
@@ -187,13 +186,8 @@ namespace UnityEngine
 		// host: a new run, as a fresh install: no objects, no saved values, services not started.
 		public static void Reset()
 		{
-			foreach (var go in objects)
-				go.destroyed = true;
-			objects.Clear();
+			Clear();
 			doomed.Clear();
-			invokes.Clear();
-			touching.Clear();
-			pendingLevel = -1;
 			Time.time = 0f;
 			PlayerPrefs.DeleteAll();
 			Advertisements.Advertisement.Reset();
@@ -203,18 +197,23 @@ namespace UnityEngine
 		// host: drops the level's objects and their Invokes, builds the level, then wakes it.
 		public static void Load(int level)
 		{
-			foreach (var go in objects)
-				go.destroyed = true;
-			objects.Clear();
-			invokes.Clear();
-			touching.Clear();
-			pendingLevel = -1;
+			Clear();
 			Application.loadedLevel = level;
 			building = true;
 			try { buildLevel(level); }
 			finally { building = false; }
 			foreach (var go in objects.ToArray())
 				Wake(go);
+		}
+
+		static void Clear()
+		{
+			foreach (var go in objects)
+				go.destroyed = true;
+			objects.Clear();
+			invokes.Clear();
+			touching.Clear();
+			pendingLevel = -1;
 		}
 
 		internal static void Wake(GameObject go)

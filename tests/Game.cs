@@ -12,7 +12,7 @@ public class Game
 	public readonly List<string> Lines = new List<string>();
 	public readonly Host Host;
 
-	public Game(string gameId = null, int width = 1920, int height = 1080)
+	public Game(string gameId = "1485472", int width = 1920, int height = 1080)
 	{
 		guitext_assembly.money_spent = 0f;
 		guitext_assembly.cases_opened = guitext_assembly.mil_opened = guitext_assembly.restr_opened = 0;
