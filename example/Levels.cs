@@ -151,12 +151,16 @@ public static class Levels
 		var picker = marker.AddComponent<collisions>();
 		picker.casetouchedobject = slot;
 		slot.AddComponent<backtobase>().InventoryObject = marker;
+		// The knife slot's name and the list that collisions draws the knife from, by level.
+		var (knifeSlot, knifeNames, knifeList) = level == 10 ? ("huntsman_knife", Huntsman, picker.huntsman_knives)
+			: level == 11 ? ("butterfly_knife", Butterfly, picker.butterfly_knives)
+			: level == 33 || level == 34 ? ("falchion_knife", Falchion, picker.falchion_knives)
+			: ("knife", AllKnives, picker.all_knives);
 
 		var weapons = new List<GameObject>();
 		foreach (var (name, tag, slots) in items)
 		{
-			string slotName = name != "knife" ? name : level == 10 ? "huntsman_knife" : level == 11 ? "butterfly_knife" : level == 33 || level == 34 ? "falchion_knife" : name;
-			var prefab = Make(slotName, 0f, 0.48f, active: false, width: 3.7f, height: 2f);
+			var prefab = Make(name == "knife" ? knifeSlot : name, 0f, 0.48f, active: false, width: 3.7f, height: 2f);
 			prefab.tag = tag;
 			prefab.AddComponent<Rigidbody2D>();
 			weapons.AddRange(Enumerable.Repeat(prefab, slots));
@@ -204,10 +208,8 @@ public static class Levels
 		picker.name_of_knife = fonts.nameOfKnife = Label("knife_name");
 		picker.blue_wall = Make("close_wall", 0f, 0f, -8f, false, width: 20f, height: 12f);
 		picker.gold_circle = Make("gold_circle", 0f, 0.5f, -8.5f, false, false);
-		var list = level == 10 ? picker.huntsman_knives : level == 11 ? picker.butterfly_knives : level == 33 || level == 34 ? picker.falchion_knives : picker.all_knives;
-		var names = level == 10 ? Huntsman : level == 11 ? Butterfly : level == 33 || level == 34 ? Falchion : AllKnives;
-		foreach (var name in names)
-			list.Add(Make(name, 0f, 0.5f, -9f, false, false));
+		foreach (var name in knifeNames)
+			knifeList.Add(Make(name, 0f, 0.5f, -9f, false, false));
 	}
 
 	static void Inventory(GameObject camera)

@@ -187,7 +187,6 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			Clear();
-			doomed.Clear();
 			Time.time = 0f;
 			PlayerPrefs.DeleteAll();
 			Advertisements.Advertisement.Reset();
@@ -211,6 +210,7 @@ namespace UnityEngine
 			foreach (var go in objects)
 				go.destroyed = true;
 			objects.Clear();
+			doomed.Clear();
 			invokes.Clear();
 			touching.Clear();
 			pendingLevel = -1;
@@ -232,15 +232,12 @@ namespace UnityEngine
 		{
 			Time.time += Time.deltaTime;
 			foreach (var go in objects.ToArray())
-			{
-				Wake(go);
 				foreach (var behaviour in Behaviours(go))
 					if (go.activeSelf && behaviour.enabled && !behaviour.started && behaviour.alive)
 					{
 						behaviour.started = true;
 						Call(behaviour, "Start", null);
 					}
-			}
 			Broadcast("FixedUpdate");
 			Physics2D.Step(Time.deltaTime);
 			Broadcast("Update");

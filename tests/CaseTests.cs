@@ -1,10 +1,10 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static Game;
 
 public class CaseTests
 {
-	static GUIText Text(string name) => Game.Get<GUIText>(name);
 
 	// Job 4: 40 items spin, slow and stop; the one under the marker is picked and counted; the keep question shows.
 	[Fact]

@@ -39,6 +39,8 @@ public class Game
 
 	public static T Get<T>(string name) => Object(name).GetComponent<T>();
 
+	public static GUIText Text(string name) => Get<GUIText>(name);
+
 	public static casetouched Slot => Get<casetouched>("slot");
 	public static collisions Picker => Get<collisions>("marker");
 

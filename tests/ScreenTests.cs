@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
+using static Game;
 
 public class ScreenTests
 {
-	static GUIText Text(string name) => Game.Get<GUIText>(name);
-	static Vector3 At(string name) => Game.Object(name).transform.position;
+	static Vector3 At(string name) => Object(name).transform.position;
 
 	// Job 11: the lifetime counts from PlayerPrefs, help and finish, and Escape back to the menu.
 	[Fact]
