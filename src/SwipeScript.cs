@@ -7,6 +7,7 @@ public class SwipeScript : MonoBehaviour
     private float fingerStartTime = 0f;
     private bool isSwipe = false;
     public bool swiped = false;
+    private bool priceShown = false;
     public GUIText keep;
 
     public GameObject slot_object;
@@ -76,6 +77,7 @@ public class SwipeScript : MonoBehaviour
                                                 gameObject.GetComponent<ScaleFont2>().money.enabled = false;
                                                 foreach (GUIText t in gameObject.GetComponent<ScaleFont2>().values){ t.enabled = false;}
 												keep.enabled = false;
+                                                priceShown = slot_object.GetComponent<casetouched>().item_price.enabled;
                                                 slot_object.GetComponent<casetouched>().item_price.enabled = false;
                                             }
                                         
@@ -97,6 +99,7 @@ public class SwipeScript : MonoBehaviour
 							keep.enabled = true;
 						else
 							keep.enabled = false;
+						slot_object.GetComponent<casetouched>().item_price.enabled = priceShown;
 					        swiped =false;
                                             }
                                        

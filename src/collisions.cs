@@ -40,6 +40,8 @@ public class collisions : MonoBehaviour {
 	public void LoadData()
 	{
 		string inventorystring = PlayerPrefs.GetString("Inventory");
+		if (inventorystring == "")
+			return;
 		BinaryFormatter bf7 = new BinaryFormatter();
 		System.IO.MemoryStream ms7 = new System.IO.MemoryStream(System.Convert.FromBase64String(inventorystring));
 		casetouchedobject.GetComponent<casetouched>().inventory = (bf7.Deserialize(ms7) as List<string>);

@@ -23,6 +23,8 @@ public class position_objects : MonoBehaviour {
 			else if (Application.loadedLevel == 20) {
 				clear_button.transform.position = new Vector3(-6.6f,4.394829f,-2f);
 			}
+			else if (Application.loadedLevel == 27) {
+			}
 			else{
 				sprites163.SetActive(true);
 				bag.transform.position = new Vector3(6.97f,4f,-7f);

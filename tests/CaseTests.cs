@@ -12,6 +12,7 @@ public class CaseTests
 	{
 		UnityEngine.Random.seed = 7;
 		var game = new Game().Level(2).Do("tap lets_go");
+		Assert.False(Text("knife_name").enabled);
 		Assert.Equal(40, Game.Slot.instances.Count);
 		Assert.False(Game.Object("lets_go").activeSelf);
 		game.Open("lets_go_grey");

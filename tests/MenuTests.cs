@@ -19,6 +19,7 @@ public class MenuTests
 		Assert.True(Game.Get<Animation>("wheel").IsPlaying("spinning"));
 		game.Do("wait 1");
 		Assert.Equal(1, Application.loadedLevel);
+		Assert.False(game.Logged("Exception"));
 	}
 
 	[Fact]
