@@ -6,7 +6,7 @@ using static Game;
 public class CaseTests
 {
 
-	// Job 4: 40 items spin, slow and stop; the one under the marker is picked and counted; the keep question shows.
+	// 40 items spin, slow and stop; the one under the marker is picked and counted; the keep question shows.
 	[Fact]
 	public void OpeningACasePicksTheItemUnderTheMarkerCountsItAndAsksToKeepIt()
 	{
@@ -39,7 +39,7 @@ public class CaseTests
 		Assert.Equal("Money Spent : " + (float.Parse(each) * 2).ToString("0.##") + " $", Text("money_spent").text);
 	}
 
-	// Job 5: a knife pick shows a knife of the level's list, its name, the blue wall and the gold circle.
+	// A knife pick shows a knife of the level's list, its name, the blue wall and the gold circle.
 	[Theory]
 	[InlineData(10, "huntsman_knife")]
 	[InlineData(11, "butterfly_knife")]
@@ -64,7 +64,7 @@ public class CaseTests
 		Assert.True(Text("keep_text").enabled);
 	}
 
-	// Job 6: yes keeps the item and flies it into the bag; no discards it; both bring the buttons back.
+	// Yes keeps the item and flies it into the bag; no discards it; both bring the buttons back.
 	[Fact]
 	public void YesKeepsTheItemInTheBagAndNoDiscardsIt()
 	{
@@ -98,7 +98,7 @@ public class CaseTests
 		Assert.False(Game.Object("yes").activeSelf || Game.Object("no").activeSelf);
 	}
 
-	// Job 7: the price of the picked item, by its name, and of a knife by its name's first letter.
+	// The price of the picked item, by its name, and of a knife by its name's first letter.
 	[Fact]
 	public void PriceButtonShowsThePickedItemsPrice()
 	{
@@ -125,7 +125,7 @@ public class CaseTests
 		Assert.Equal("Starts from 52.65 USD", Text("price_text").text);
 	}
 
-	// Job 8: the session counts; capsule levels hide the covert and knife lines.
+	// The session counts; capsule levels hide the covert and knife lines.
 	[Fact]
 	public void SessionCountsShowEachRarityAndCapsulesHideCovertAndKnives()
 	{

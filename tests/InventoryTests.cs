@@ -16,7 +16,7 @@ public class InventoryTests
 
 	static Vector3 At(string name) => GameObject.Find(name).transform.position;
 
-	// Job 9: the kept items stand in rows of five and are counted.
+	// The kept items stand in rows of five and are counted.
 	[Fact]
 	public void InventoryShowsTheKeptItemsInRowsOfFive()
 	{
@@ -59,7 +59,7 @@ public class InventoryTests
 		Assert.Equal(0f, Game.Object("Main Camera").transform.position.y);
 	}
 
-	// Job 10: the back key returns to the remembered level from 20, to 1 from a case level, and quits from 0 and 1.
+	// The back key returns to the remembered level from 20, to 1 from a case level, and quits from 0 and 1.
 	[Fact]
 	public void BackKeyReturnsToTheRightLevelAndSavesTheInventory()
 	{

@@ -5,7 +5,7 @@ using Xunit;
 
 public class MenuTests
 {
-	// Job 1: ads start with the game ID, Play Games asks for sign-in, the wheel spins a second later, the menu opens.
+	// Ads start with the game ID, Play Games asks for sign-in, the wheel spins a second later, the menu opens.
 	[Fact]
 	public void StartScreenInitializesAdsSignsInSpinsTheWheelAndOpensTheMenu()
 	{
@@ -32,7 +32,7 @@ public class MenuTests
 		Assert.Equal(1, Application.loadedLevel);
 	}
 
-	// Job 2: each button of the table opens its level; info opens the stats.
+	// Each button of the table opens its level; info opens the stats.
 	[Fact]
 	public void MenuButtonsOpenTheirLevels()
 	{
@@ -67,7 +67,7 @@ public class MenuTests
 		Assert.True(Game.Get<Animation>("souvenirs_back").IsPlaying("souvenirClose"));
 	}
 
-	// Job 3: the achievements and leaderboard UIs, through Play Games.
+	// The achievements and leaderboard UIs, through Play Games.
 	[Fact]
 	public void AchievementAndLeaderboardButtonsShowThePlayGamesUIs()
 	{

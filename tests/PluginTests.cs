@@ -4,7 +4,7 @@ using Xunit;
 
 public class PluginTests
 {
-	// Job 15: the unsupported app-state client refuses every load and update with its message.
+	// The unsupported app-state client refuses every load and update with its message.
 	[Fact]
 	public void UnsupportedAppStateClientRefusesLoadAndUpdateWithItsMessage()
 	{

@@ -6,7 +6,7 @@ public class ScreenTests
 {
 	static Vector3 At(string name) => Object(name).transform.position;
 
-	// Job 11: the lifetime counts from PlayerPrefs, help and finish, and Escape back to the menu.
+	// The lifetime counts from PlayerPrefs, help and finish, and Escape back to the menu.
 	[Fact]
 	public void StatsShowTheLifetimeCountsAndSwapWithTheHelp()
 	{
@@ -32,7 +32,7 @@ public class ScreenTests
 		Assert.Equal(1, Application.loadedLevel);
 	}
 
-	// Job 12: the menu, and swipes that hide and show the counts.
+	// The menu, and swipes that hide and show the counts.
 	[Theory]
 	[InlineData(1920, 1080, "menuAnim", "backMenuAnim")]
 	[InlineData(1024, 768, "menuAnim2", "backAnim2")]
@@ -69,7 +69,7 @@ public class ScreenTests
 		Assert.True(Game.Get<Animation>("Main Camera").IsPlaying("moveback"));
 	}
 
-	// Job 13: font sizes as fractions of the screen width, per level group.
+	// Font sizes as fractions of the screen width, per level group.
 	[Theory]
 	[InlineData(2, 27, 35)]
 	[InlineData(3, 27, 35)]
@@ -93,7 +93,7 @@ public class ScreenTests
 		Assert.Equal(35, Text("items_count").fontSize);
 	}
 
-	// Job 14: positions for each aspect band, per level.
+	// Positions for each aspect band, per level.
 	[Theory]
 	[InlineData(1920, 1080, -8.2f, -6.6f, -7.5f, 8f, 5.5f)]
 	[InlineData(1600, 1000, -7.429333f, -5.8f, -6.6f, 6.97f, 5.5f)]
