@@ -31,7 +31,7 @@ public class casetouched : MonoBehaviour
 	public GameObject letsgo1;
 
 	public int counter_items;
-	private int f;
+	private int weapon_index;
 
 	public GameObject no;
 	public GameObject yes;
@@ -109,13 +109,13 @@ public class casetouched : MonoBehaviour
 
 
 		if (Input.touchCount > 0) {
-			bool x = false;
+			bool moved = false;
 
 
 			if (Application.loadedLevel == 20) {
 				if (Input.GetTouch (0).phase == TouchPhase.Moved) {
 					can_be_touched = false;
-					x = true;
+					moved = true;
 					Vector2 touchDeltaPosition = Input.GetTouch(0).deltaPosition;
 
 					transform.Translate( 0, -touchDeltaPosition.y*Time.deltaTime*3, 0);
@@ -124,7 +124,7 @@ public class casetouched : MonoBehaviour
 				if (Input.GetTouch (0).phase == TouchPhase.Ended){
 					Invoke("EnableColliders", 0.25f); //Fixed the problem with the swipe opening items on released
 
-					if(!x && can_be_touched)
+					if(!moved && can_be_touched)
 					checkTouch ((Vector3)Input.GetTouch(0).position);
 				}
 			}else{
@@ -2805,10 +2805,10 @@ public class casetouched : MonoBehaviour
 		xpos = UnityEngine.Random.Range (-0.82f, 1.95f);
 		
 		for (int i = 0; i < 40; i++) {
-			f = UnityEngine.Random.Range(0, 200);
+			weapon_index = UnityEngine.Random.Range(0, 200);
 			
-			clone = Instantiate (weapons[f], new Vector3(xpos, 0.48f, -5f), Quaternion.identity) as GameObject;
-			clone.name = weapons[f].name;
+			clone = Instantiate (weapons[weapon_index], new Vector3(xpos, 0.48f, -5f), Quaternion.identity) as GameObject;
+			clone.name = weapons[weapon_index].name;
 			
 			instances.Add (clone);
 			

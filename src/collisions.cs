@@ -42,9 +42,9 @@ public class collisions : MonoBehaviour {
 		string inventorystring = PlayerPrefs.GetString("Inventory");
 		if (inventorystring == "")
 			return;
-		BinaryFormatter bf7 = new BinaryFormatter();
-		System.IO.MemoryStream ms7 = new System.IO.MemoryStream(System.Convert.FromBase64String(inventorystring));
-		casetouchedobject.GetComponent<casetouched>().inventory = (bf7.Deserialize(ms7) as List<string>);
+		BinaryFormatter bf = new BinaryFormatter();
+		System.IO.MemoryStream ms = new System.IO.MemoryStream(System.Convert.FromBase64String(inventorystring));
+		casetouchedobject.GetComponent<casetouched>().inventory = (bf.Deserialize(ms) as List<string>);
 	}
 	
 	public void SaveData(){
@@ -167,7 +167,7 @@ public class collisions : MonoBehaviour {
 			}
 			
 			if(other.gameObject.tag == "convert"){
-				guitext_assembly.convert_opened++;
+				guitext_assembly.covert_opened++;
 				covert++;
 				total++;
 
@@ -230,38 +230,38 @@ public class collisions : MonoBehaviour {
 				if (Application.loadedLevel == 10)
                 {
 					
-					int random2 = UnityEngine.Random.Range(0,12);
-					current_knife = huntsman_knives[random2];
+					int knife_index = UnityEngine.Random.Range(0,12);
+					current_knife = huntsman_knives[knife_index];
 					name_of_hit_object = current_knife.transform.name;
 					name_of_current = current_knife.transform.name;
 					current_knife.SetActive(true);
 					blue_wall.SetActive(true);
 					gold_circle.SetActive(true);
-					name_of_knife.text = huntsman_knives[random2].transform.name; 
+					name_of_knife.text = huntsman_knives[knife_index].transform.name; 
 					name_of_knife.enabled = true;
 				}
 				else if (Application.loadedLevel == 11)
                 {
-					int random3 = UnityEngine.Random.Range(0,12);
-					current_knife = butterfly_knives[random3];
+					int knife_index = UnityEngine.Random.Range(0,12);
+					current_knife = butterfly_knives[knife_index];
 					name_of_hit_object = current_knife.transform.name;
 					name_of_current = current_knife.transform.name;
 					current_knife.SetActive(true);
 					blue_wall.SetActive(true);
 					gold_circle.SetActive(true);
-					name_of_knife.text = butterfly_knives[random3].transform.name; 
+					name_of_knife.text = butterfly_knives[knife_index].transform.name; 
 					name_of_knife.enabled = true;
 				}
                 else if (Application.loadedLevel == 33 || Application.loadedLevel == 34)
                 {
-					int random4 = UnityEngine.Random.Range(0,12);
-					current_knife = falchion_knives[random4];
+					int knife_index = UnityEngine.Random.Range(0,12);
+					current_knife = falchion_knives[knife_index];
 					name_of_hit_object = current_knife.transform.name;
 					name_of_current = current_knife.transform.name;
 					current_knife.SetActive(true);
 					blue_wall.SetActive(true);
 					gold_circle.SetActive(true);
-					name_of_knife.text = falchion_knives[random4].transform.name; 
+					name_of_knife.text = falchion_knives[knife_index].transform.name; 
 					name_of_knife.enabled = true;
 				}
                 else

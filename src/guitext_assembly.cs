@@ -3,7 +3,7 @@ using UnityEngine;
 public class guitext_assembly : MonoBehaviour {
 	public GUIText number_opened,number_spent,mil_spec,restricted,convert,convert_knife,classified;
 	static public float money_spent;
-	static public int mil_opened,restr_opened,classi_opened,convert_opened,knife_opened;
+	static public int mil_opened,restr_opened,classi_opened,covert_opened,knife_opened;
 	public static int cases_opened = 0;
 	// Use this for initialization
 	void Start () {
@@ -27,7 +27,7 @@ public class guitext_assembly : MonoBehaviour {
 			mil_spec.text = "Mil-Spec : " + mil_opened.ToString();
 			restricted.text = "Restricted : " + restr_opened.ToString();
 			classified.text = "Classified : " + classi_opened.ToString();
-			convert.text = "Covert : " + convert_opened.ToString();
+			convert.text = "Covert : " + covert_opened.ToString();
 			convert_knife.text = "Knife : " + knife_opened.ToString();
 		}
 

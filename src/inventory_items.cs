@@ -26,10 +26,10 @@ public class inventory_items : MonoBehaviour {
 		gameObject.GetComponent<casetouched>().inventory = (bf.Deserialize(ms) as List<string>);
 		foreach (var item in gameObject.GetComponent<casetouched>().inventory)
 		{
-			foreach (var item2 in store_items)
+			foreach (var store_item in store_items)
 			{
-				if (item2.transform.name == item){
-					inventory_test.Add(item2);
+				if (store_item.transform.name == item){
+					inventory_test.Add(store_item);
 				}
 
 			}
@@ -86,10 +86,10 @@ public class inventory_items : MonoBehaviour {
 		gameObject.GetComponent<casetouched>().inventory = (bf.Deserialize(ms) as List<string>);
 		foreach (var item in gameObject.GetComponent<casetouched>().inventory)
 		{
-			foreach (var item2 in store_items)
+			foreach (var store_item in store_items)
 			{
-				if (item2.transform.name == item){
-					inventory_test.Add(item2);
+				if (store_item.transform.name == item){
+					inventory_test.Add(store_item);
 				}
 				
 			}

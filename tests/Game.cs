@@ -16,7 +16,7 @@ public class Game
 	{
 		guitext_assembly.money_spent = 0f;
 		guitext_assembly.cases_opened = guitext_assembly.mil_opened = guitext_assembly.restr_opened = 0;
-		guitext_assembly.classi_opened = guitext_assembly.convert_opened = guitext_assembly.knife_opened = 0;
+		guitext_assembly.classi_opened = guitext_assembly.covert_opened = guitext_assembly.knife_opened = 0;
 		Host = new Host(Lines.Add, gameId);
 		Screen.SetResolution(width, height, true);
 	}
