@@ -125,12 +125,12 @@ public class casetouched : MonoBehaviour
 					Invoke("EnableColliders", 0.25f); //Fixed the problem with the swipe opening items on released
 
 					if(!moved && can_be_touched)
-					checkTouch ((Vector3)Input.GetTouch(0).position);
+					checkTouch (Input.GetTouch(0).position);
 				}
 			}else{
 				if (Input.GetTouch (0).phase == TouchPhase.Began) {
 
-					checkTouch ((Vector3)Input.GetTouch (0).position);
+					checkTouch (Input.GetTouch (0).position);
 				}
 			}
 		}
